@@ -806,6 +806,14 @@ namespace VelbeNia
             }
         }
 
+        private void Button1_Click(object sender, EventArgs e)
+        {
+            if (TextBox2.Lines.Length < order.Lines.Length)
+            {
+                TextBox2.Text = TextBox2.Text + Constants.vbCrLf + order.Lines[TextBox2.Lines.Length];
+            }
+        }
+
         private void Button2_Click(object sender, EventArgs e)
         {
             TextBox2.Clear();
