@@ -817,6 +817,10 @@ namespace VelbeNia
         private void Button2_Click(object sender, EventArgs e)
         {
             TextBox2.Clear();
+            z = 0;
+            j = 0;
+            f = false;
+            compile.Clear();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.NoOptimization)]

@@ -131,6 +131,17 @@ namespace MapPack.Tests
             Click(form, "Button1");
             Click(form, "Button2");
             Assert.Equal("", Find<TextBox>(form, "TextBox2").Text);
+
+            // The maps compiled before "-" go with the list: Next starts again at the new list's first map.
+            Click(form, "Button1");
+            Click(form, "Button1");
+            Click(form, "Button4");
+            Click(form, "Button4");
+            Click(form, "Button2");
+            Click(form, "Button1");
+            Find<TextBox>(form, "name").Text = "new";
+            Click(form, "Button4");
+            Assert.Equal("PACKNAME: \r\nPACKVERSION: \r\nPACKCREATOR: \r\n\r\nLEVEL: -1\r\nNAME: new\r\nDAT: \r\nHDR: \r\nCREATOR: ", Find<TextBox>(form, "compile").Text);
         }
 
         [Fact]
