@@ -782,17 +782,17 @@ namespace VelbeNia
 
         private object x;
         private object y;
-        private object z;
-        private object j;
-        private object f;
+        private object mapsDone;
+        private object mapLine;
+        private object headerWritten;
         public Form2()
         {
             Load += Form2_Load;
             x = true;
             y = true;
-            z = 0;
-            j = 0;
-            f = false;
+            mapsDone = 0;
+            mapLine = 0;
+            headerWritten = false;
             InitializeComponent();
         }
 
@@ -817,9 +817,9 @@ namespace VelbeNia
         private void Button2_Click(object sender, EventArgs e)
         {
             TextBox2.Clear();
-            z = 0;
-            j = 0;
-            f = false;
+            mapsDone = 0;
+            mapLine = 0;
+            headerWritten = false;
             compile.Clear();
         }
 
@@ -832,39 +832,39 @@ namespace VelbeNia
                 return;
             }
 
-            z = Operators.AddObject(z, 1);
-            j = Operators.AddObject(j, 1);
+            mapsDone = Operators.AddObject(mapsDone, 1);
+            mapLine = Operators.AddObject(mapLine, 1);
             int linez = TextBox2.Lines.Length;
             TextBox1.Enabled = false;
             MaskedTextBox1.Enabled = false;
             packCreator.Enabled = false;
-            if (Operators.ConditionalCompareObjectEqual(linez, j, false))
+            if (Operators.ConditionalCompareObjectEqual(linez, mapLine, false))
             {
                 My.MyProject.Computer.FileSystem.WriteAllText("mappack.txt", compile.Text, true);
                 Interaction.MsgBox("Mappack Saved To: " + Application.StartupPath + @"\Mappack.txt");
                 ProjectData.EndApp();
             }
 
-            if (Operators.CompareString(TextBox2.Lines[Conversions.ToInteger(j)], null, false) == 0)
+            if (Operators.CompareString(TextBox2.Lines[Conversions.ToInteger(mapLine)], null, false) == 0)
             {
             }
             else
             {
-                if (Operators.ConditionalCompareObjectEqual(f, false, false))
+                if (Operators.ConditionalCompareObjectEqual(headerWritten, false, false))
                 {
                     compile.Text = compile.Text + "PACKNAME: " + TextBox1.Text + Constants.vbCrLf;
                     compile.Text = compile.Text + "PACKVERSION: " + MaskedTextBox1.Text + Constants.vbCrLf;
                     compile.Text = compile.Text + "PACKCREATOR: " + packCreator.Text;
-                    f = true;
+                    headerWritten = true;
                 }
 
-                if (!Versioned.IsNumeric(TextBox2.Lines[Conversions.ToInteger(j)]))
+                if (!Versioned.IsNumeric(TextBox2.Lines[Conversions.ToInteger(mapLine)]))
                 {
-                    compile.Text = compile.Text + Constants.vbCrLf + Constants.vbCrLf + "LEVEL: " + TextBox2.Lines[Conversions.ToInteger(j)] + Constants.vbCrLf;
+                    compile.Text = compile.Text + Constants.vbCrLf + Constants.vbCrLf + "LEVEL: " + TextBox2.Lines[Conversions.ToInteger(mapLine)] + Constants.vbCrLf;
                 }
                 else
                 {
-                    compile.Text = compile.Text + Constants.vbCrLf + Constants.vbCrLf + "LEVEL: " + Conversions.ToString(Conversions.ToDouble(TextBox2.Lines[Conversions.ToInteger(j)]) - 1d) + Constants.vbCrLf;
+                    compile.Text = compile.Text + Constants.vbCrLf + Constants.vbCrLf + "LEVEL: " + Conversions.ToString(Conversions.ToDouble(TextBox2.Lines[Conversions.ToInteger(mapLine)]) - 1d) + Constants.vbCrLf;
                 }
 
                 compile.Text = compile.Text + "NAME: " + name.Text + Constants.vbCrLf;
@@ -874,7 +874,7 @@ namespace VelbeNia
                 name.Clear();
                 DAT.Clear();
                 HDR.Clear();
-                Button4.Text = Conversions.ToString("Next (" + z + ")");
+                Button4.Text = Conversions.ToString("Next (" + mapsDone + ")");
             }
         }
 
