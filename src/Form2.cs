@@ -802,7 +802,7 @@ namespace VelbeNia
             {
                 var random = new Random();
                 int rand = random.Next(0, 10000);
-                My.MyProject.Computer.FileSystem.RenameFile("mappack.txt", "mappack_" + Conversions.ToString(rand) + ".txt");
+                My.MyProject.Computer.FileSystem.RenameFile("mappack.txt", "mappack_" + rand + ".txt");
             }
         }
 
@@ -834,11 +834,10 @@ namespace VelbeNia
 
             mapsDone = Operators.AddObject(mapsDone, 1);
             mapLine = Operators.AddObject(mapLine, 1);
-            int linez = TextBox2.Lines.Length;
             TextBox1.Enabled = false;
             MaskedTextBox1.Enabled = false;
             packCreator.Enabled = false;
-            if (Operators.ConditionalCompareObjectEqual(linez, mapLine, false))
+            if (Operators.ConditionalCompareObjectEqual(TextBox2.Lines.Length, mapLine, false))
             {
                 My.MyProject.Computer.FileSystem.WriteAllText("mappack.txt", compile.Text, true);
                 Interaction.MsgBox("Mappack Saved To: " + Application.StartupPath + @"\Mappack.txt");
@@ -874,7 +873,7 @@ namespace VelbeNia
                 name.Clear();
                 DAT.Clear();
                 HDR.Clear();
-                Button4.Text = Conversions.ToString("Next (" + mapsDone + ")");
+                Button4.Text = "Next (" + mapsDone + ")";
             }
         }
 
